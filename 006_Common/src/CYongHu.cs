@@ -41,7 +41,7 @@ namespace Common
         private string _Jueseming;
         /// <summary>
         /// Jueseming and Mendianming are held as names, not as Int32 ids. A later rename of the
-        /// related Role or CMenDian record leaves this text unchanged.
+        /// related CJueSe or CMenDian record leaves this text unchanged.
         /// </summary>
         [DataMember()]
         public string Jueseming

@@ -109,13 +109,13 @@ namespace Common
     }
 
     /// <summary>
-    /// Shipment 类描述了发货部对象。
+    /// CFaHuo 类描述了发货部对象。
     /// </summary>
     [DataContract]
-    public class Shipment
+    public class CFaHuo
     {
         /// <summary>
-        /// Shipment shares the member names Dingdanbianhao, Dingdanmingcheng, Mendianming and
+        /// CFaHuo shares the member names Dingdanbianhao, Dingdanmingcheng, Mendianming and
         /// Kehuming with CGuanLiBanCai, but the two are separate contracts with no link between
         /// them.
         /// </summary>

@@ -10,7 +10,7 @@ namespace Common
     /// can only match it to a material by comparing these fields.
     /// </summary>
     [DataContractAttribute()]
-    public class MaterialConsumption
+    public class CWuLiaoXiaoHao
     {
         
         private string wuliaoming;

@@ -7,10 +7,10 @@ using System.Windows.Controls;
 namespace Common
 {
     /// <summary>
-    /// PackageInfo
+    /// CDaBao
     /// </summary>
     [DataContract(Name = "CDaBao")]
-    public class PackageInfo
+    public class CDaBao
     {
         #region Private Members
         /// <summary>
@@ -39,7 +39,7 @@ namespace Common
         /// serializer does not call it when reading, so field initializers added here would not run
         /// on deserialization.
         /// </summary>
-        public PackageInfo()
+        public CDaBao()
         {
         }
 

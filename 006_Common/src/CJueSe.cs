@@ -8,7 +8,7 @@ namespace Common
     /// from the CLR namespace, so renaming either changes the wire contract both sides must share.
     /// </summary>
     [DataContract()]
-    public class Role
+    public class CJueSe
     {
         private Int32 _Jueseid;
         /// <summary>
