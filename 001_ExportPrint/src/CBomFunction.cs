@@ -507,8 +507,7 @@ namespace ExportPrint
                 string strImagePathTmp = "";                /* 图像路径. */
                 foreach (XmlNode tmpNode in TextItemNode.ChildNodes)
                 {
-                    // The scan ends at the first ImageID child, whether or not its ID is found in
-                    // the list.
+                    // The scan ends at the first ImageID child whose ID is not found in the list.
                     if (tmpNode.LocalName == "ImageID")
                     {
                         try
@@ -530,9 +529,9 @@ namespace ExportPrint
                                         strImagePathTmp = imageTmp.ImagePath;
                                     }
 
-                                    // The path is written only when an ImageFileName child came
-                                    // earlier among the siblings. The first list entry with a
-                                    // matching ID then decides the value.
+                                    // When an ImageFileName child came earlier among the siblings,
+                                    // the first list entry with a matching ID decides the value;
+                                    // otherwise the ImageFileName that follows receives it.
                                     if (cNodeImageFileName != null)
                                     {
                                         cNodeImageFileName.InnerText = strImagePathTmp;
@@ -540,7 +539,7 @@ namespace ExportPrint
                                     }
                                 }
                             }
-                            break;
+                            if (cNodeImageID == null) break;
                         }
                         catch
                         {
