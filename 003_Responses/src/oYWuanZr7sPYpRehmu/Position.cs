@@ -1,0 +1,31 @@
+using Newtonsoft.Json;
+
+namespace oYWuanZr7sPYpRehmu
+{
+    /// <summary>
+    /// 位置
+    /// </summary>
+    internal class Position
+    {
+        [JsonProperty("x")]
+        public double X
+        {
+            get;
+            set;
+        }
+
+        [JsonProperty("y")]
+        public double Y
+        {
+            get;
+            set;
+        }
+
+        [JsonProperty("z")]
+        public double Z
+        {
+            get;
+            set;
+        }
+    }
+}
