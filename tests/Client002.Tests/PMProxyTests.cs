@@ -11,15 +11,26 @@ using Xunit;
 namespace Client002.Tests
 {
     /// <summary>
-    /// The PM service stand-in, hosted in the test run on the port of the test project's App.config.
+    /// The PM service stand-in, hosted in the test run on the port of the test project's App.config,
+    /// and one PMProxy on it, opened before any other client and shared by all tests: Mono's
+    /// net.tcp listener may drop a connection that follows right after another client's Abort.
     /// </summary>
     public class ServiceFixture : IDisposable
     {
         public const string Address = "net.tcp://localhost:8743/PMService";
         readonly ServiceHost host = PMService002.Open(Address);
+        public readonly CPMCallback Callback = new CPMCallback();
+        public readonly PMProxy Proxy;
+
+        public ServiceFixture()
+        {
+            Proxy = new PMProxy(new InstanceContext(Callback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(Address));
+            Proxy.Open();
+        }
 
         public void Dispose()
         {
+            Proxy.Abort();
             host.Abort();
         }
     }
@@ -30,19 +41,15 @@ namespace Client002.Tests
     }
 
     [Collection("PM service")]
-    public class PMProxyTests : IDisposable
+    public class PMProxyTests
     {
-        readonly CPMCallback callback = new CPMCallback();
+        readonly ServiceFixture service;
         readonly PMProxy p;
 
-        public PMProxyTests()
+        public PMProxyTests(ServiceFixture service)
         {
-            p = new PMProxy(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(ServiceFixture.Address));
-        }
-
-        public void Dispose()
-        {
-            p.Abort();
+            this.service = service;
+            p = service.Proxy;
         }
 
         static string Unique(string prefix)
@@ -67,8 +74,10 @@ namespace Client002.Tests
         public void ConnectCallsBackAndAnswers()
         {
             int calls = 0;
-            callback.CallbackReceived += (s, e) => calls++;
+            EventHandler counter = (s, e) => calls++;
+            service.Callback.CallbackReceived += counter;
             Assert.Equal(8, p.Connect(7));
+            service.Callback.CallbackReceived -= counter;
             Assert.Equal(1, calls);
         }
 

@@ -8,417 +8,417 @@ namespace Client.ServiceReference {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int Connect(int sum) {
-            return default(int);
+            return base.Channel.Connect(sum);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int sendfile(FileMessage fm) {
-            return default(int);
+            return base.Channel.sendfile(fm);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string Login(string sUserName, string sPassword) {
-            return default(string);
+            return base.Channel.Login(sUserName, sPassword);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertChaiDan(int dingdanid, Common.CGuiTi[] lguiti, Common.CChaiDan[] lchaidan, Common.CChaiDanWuJinPeiJian[] lpeijian) {
-            return default(int);
+            return base.Channel.InsertChaiDan(dingdanid, lguiti, lchaidan, lpeijian);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int ReviewChaiDan(int dingdanid, bool isApproved, string yuanyin) {
-            return default(int);
+            return base.Channel.ReviewChaiDan(dingdanid, isApproved, yuanyin);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CDingDan[] GetDingdan(string s) {
-            return default(Common.CDingDan[]);
+            return base.Channel.GetDingdan(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertDingdan(Common.CDingDan c) {
-            return default(int);
+            return base.Channel.InsertDingdan(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateDingdan(Common.CDingDan c) {
-            return default(int);
+            return base.Channel.UpdateDingdan(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteDingdan(int dingdanid, string dingdanzhuangtai) {
-            return default(int);
+            return base.Channel.DeleteDingdan(dingdanid, dingdanzhuangtai);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CJiaJuChang[] GetJiajuchang(string s) {
-            return default(Common.CJiaJuChang[]);
+            return base.Channel.GetJiajuchang(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertJiajuchang(Common.CJiaJuChang c) {
-            return default(int);
+            return base.Channel.InsertJiajuchang(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateJiajuchang(Common.CJiaJuChang c) {
-            return default(int);
+            return base.Channel.UpdateJiajuchang(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteJiajuchang(int[] c) {
-            return default(int);
+            return base.Channel.DeleteJiajuchang(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CMenDian[] GetMendian(string s) {
-            return default(Common.CMenDian[]);
+            return base.Channel.GetMendian(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertMendian(Common.CMenDian c) {
-            return default(int);
+            return base.Channel.InsertMendian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateMendian(Common.CMenDian c) {
-            return default(int);
+            return base.Channel.UpdateMendian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteMendian(int[] c) {
-            return default(int);
+            return base.Channel.DeleteMendian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CKeHu[] GetKehu(string s) {
-            return default(Common.CKeHu[]);
+            return base.Channel.GetKehu(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertKehu(Common.CKeHu c) {
-            return default(int);
+            return base.Channel.InsertKehu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateKehu(Common.CKeHu c) {
-            return default(int);
+            return base.Channel.UpdateKehu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteKehu(int[] c) {
-            return default(int);
+            return base.Channel.DeleteKehu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CYongHu[] GetYonghu(string s) {
-            return default(Common.CYongHu[]);
+            return base.Channel.GetYonghu(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertYonghu(Common.CYongHu c) {
-            return default(int);
+            return base.Channel.InsertYonghu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateYonghu(Common.CYongHu c) {
-            return default(int);
+            return base.Channel.UpdateYonghu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteYonghu(int[] c) {
-            return default(int);
+            return base.Channel.DeleteYonghu(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CJueSe[] GetJuese() {
-            return default(Common.CJueSe[]);
+            return base.Channel.GetJuese();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertJuese(Common.CJueSe c) {
-            return default(int);
+            return base.Channel.InsertJuese(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateJuese(Common.CJueSe c) {
-            return default(int);
+            return base.Channel.UpdateJuese(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteJuese(int[] c) {
-            return default(int);
+            return base.Channel.DeleteJuese(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CWuLiao[] GetWuliao(string s) {
-            return default(Common.CWuLiao[]);
+            return base.Channel.GetWuliao(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertWuliao(Common.CWuLiao c) {
-            return default(int);
+            return base.Channel.InsertWuliao(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateWuliao(Common.CWuLiao c) {
-            return default(int);
+            return base.Channel.UpdateWuliao(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteWuliao(int[] c) {
-            return default(int);
+            return base.Channel.DeleteWuliao(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CWuJinPeiJian[] GetWujinpeijian(string s) {
-            return default(Common.CWuJinPeiJian[]);
+            return base.Channel.GetWujinpeijian(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertWujinpeijian(Common.CWuJinPeiJian c) {
-            return default(int);
+            return base.Channel.InsertWujinpeijian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateWujinpeijian(Common.CWuJinPeiJian c) {
-            return default(int);
+            return base.Channel.UpdateWujinpeijian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteWujinpeijian(int[] c) {
-            return default(int);
+            return base.Channel.DeleteWujinpeijian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CFengBianLeiXing[] GetFengbianleixing(string s) {
-            return default(Common.CFengBianLeiXing[]);
+            return base.Channel.GetFengbianleixing(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CPeiJianLeiXing[] GetPeijianleixing(string s) {
-            return default(Common.CPeiJianLeiXing[]);
+            return base.Channel.GetPeijianleixing(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CWuLiaoLeiXing[] GetWuliaoleixing(string s) {
-            return default(Common.CWuLiaoLeiXing[]);
+            return base.Channel.GetWuliaoleixing(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertFengbianleixing(Common.CFengBianLeiXing k) {
-            return default(int);
+            return base.Channel.InsertFengbianleixing(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertPeijianleixing(Common.CPeiJianLeiXing k) {
-            return default(int);
+            return base.Channel.InsertPeijianleixing(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertWuliaoleixing(Common.CWuLiaoLeiXing k) {
-            return default(int);
+            return base.Channel.InsertWuliaoleixing(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGuanLiGuiTi[] GetGuanliguiti(string kk1, string k2, string k3, string k4, string k5, string k6) {
-            return default(Common.CGuanLiGuiTi[]);
+            return base.Channel.GetGuanliguiti(kk1, k2, k3, k4, k5, k6);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int GeneratePici(Common.CGuanLiGuiTi[] l) {
-            return default(int);
+            return base.Channel.GeneratePici(l);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CPiCi[] GetPici(string s1, int f) {
-            return default(Common.CPiCi[]);
+            return base.Channel.GetPici(s1, f);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGuanLiGuiTi[] GetPicixiangqing(int s1) {
-            return default(Common.CGuanLiGuiTi[]);
+            return base.Channel.GetPicixiangqing(s1);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public double GetMianji(Common.CGuanLiGuiTi k) {
-            return default(double);
+            return base.Channel.GetMianji(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CChaiDan[] GetChaidanxiangqing(Common.CGuanLiGuiTi g) {
-            return default(Common.CChaiDan[]);
+            return base.Channel.GetChaidanxiangqing(g);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGuanLiBanCai[] GetGuanlibancai(string s1, string s2) {
-            return default(Common.CGuanLiBanCai[]);
+            return base.Channel.GetGuanlibancai(s1, s2);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int GeneratePiciBancai(Common.CGuanLiBanCai[] l) {
-            return default(int);
+            return base.Channel.GeneratePiciBancai(l);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int Shengchanwancheng(int piciid, string user, int num) {
-            return default(int);
+            return base.Channel.Shengchanwancheng(piciid, user, num);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdatePici(Common.CPiCi l) {
-            return default(int);
+            return base.Channel.UpdatePici(l);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CDaBao[] GetDabao(int[] lpici) {
-            return default(Common.CDaBao[]);
+            return base.Channel.GetDabao(lpici);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int SaveDabao(Common.CDaBao[] l) {
-            return default(int);
+            return base.Channel.SaveDabao(l);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CPiCi[] GetDingdanpici(int d) {
-            return default(Common.CPiCi[]);
+            return base.Channel.GetDingdanpici(d);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int SaveSaomiao(Common.CDaBao l) {
-            return default(int);
+            return base.Channel.SaveSaomiao(l);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CFaHuo[] GetFahuo(string s1, int f) {
-            return default(Common.CFaHuo[]);
+            return base.Channel.GetFahuo(s1, f);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CSysPara GetSysPara() {
-            return default(Common.CSysPara);
+            return base.Channel.GetSysPara();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateSysPara(Common.CSysPara j) {
-            return default(int);
+            return base.Channel.UpdateSysPara(j);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int Fahuo(Common.CFaHuo k) {
-            return default(int);
+            return base.Channel.Fahuo(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string[] GetUser() {
-            return default(string[]);
+            return base.Channel.GetUser();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangRi[] GetGongZuoLiangRi(string user, string day1) {
-            return default(Common.CGongZuoLiangRi[]);
+            return base.Channel.GetGongZuoLiangRi(user, day1);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangJieSuan[] GetGongZuoLiangJieSuan(string s) {
-            return default(Common.CGongZuoLiangJieSuan[]);
+            return base.Channel.GetGongZuoLiangJieSuan(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangUser[] GetGongZuoLiangUser(string s) {
-            return default(Common.CGongZuoLiangUser[]);
+            return base.Channel.GetGongZuoLiangUser(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangJieSuan[] GetGongZuoLiangJieSuanLast() {
-            return default(Common.CGongZuoLiangJieSuan[]);
+            return base.Channel.GetGongZuoLiangJieSuanLast();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangUser[] GetGongZuoLiangUserLast(string user) {
-            return default(Common.CGongZuoLiangUser[]);
+            return base.Channel.GetGongZuoLiangUserLast(user);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int GongZuoLiangJieSuan(string s) {
-            return default(int);
+            return base.Channel.GongZuoLiangJieSuan(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int SaveGongZuoLiang(string user, string day, double workamount, int[] lgongjianid) {
-            return default(int);
+            return base.Channel.SaveGongZuoLiang(user, day, workamount, lgongjianid);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CShenChanShuJu[] GetChaidanfromPicidi(int id) {
-            return default(Common.CShenChanShuJu[]);
+            return base.Channel.GetChaidanfromPicidi(id);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CGongZuoLiangTubiao[] GetGongZuoLiangTuBiao(string yh, System.DateTime startdate, System.DateTime enddate) {
-            return default(Common.CGongZuoLiangTubiao[]);
+            return base.Channel.GetGongZuoLiangTuBiao(yh, startdate, enddate);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CWuLiao[] GetWuliaofromPici(string banci, string yanse, double houdu) {
-            return default(Common.CWuLiao[]);
+            return base.Channel.GetWuliaofromPici(banci, yanse, houdu);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CQuanXian[] GetQuanXian() {
-            return default(Common.CQuanXian[]);
+            return base.Channel.GetQuanXian();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertQuanXian(Common.CQuanXian c) {
-            return default(int);
+            return base.Channel.InsertQuanXian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int UpdateQuanXian(Common.CQuanXian c) {
-            return default(int);
+            return base.Channel.UpdateQuanXian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteQuanXian(int[] c) {
-            return default(int);
+            return base.Channel.DeleteQuanXian(c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CWuLiaoXiaoHao[] getwuliaoxiaohao(string s) {
-            return default(Common.CWuLiaoXiaoHao[]);
+            return base.Channel.getwuliaoxiaohao(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int picicexiao(string picihao) {
-            return default(int);
+            return base.Channel.picicexiao(picihao);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CDingDan[] GetDingdanfromPici(Common.CPiCi pc) {
-            return default(Common.CDingDan[]);
+            return base.Channel.GetDingdanfromPici(pc);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CBuBan[] GetBuBanNeeded(string s1, string s2, string s3, string s4, string s5) {
-            return default(Common.CBuBan[]);
+            return base.Channel.GetBuBanNeeded(s1, s2, s3, s4, s5);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Common.CBuBan[] GetBuBan(string s) {
-            return default(Common.CBuBan[]);
+            return base.Channel.GetBuBan(s);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int DeleteBuBan(int k) {
-            return default(int);
+            return base.Channel.DeleteBuBan(k);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int InsertBuBan(Common.CBuBan[] l) {
-            return default(int);
+            return base.Channel.InsertBuBan(l);
         }
     }
 }
