@@ -146,7 +146,7 @@ namespace PfnConverter
                 m_ConvertMainViewModel.BatchExportCommand.Execute(null);
         }
 
-        void InitViewportSize()
+        internal void InitViewportSize()
         {
             // The viewport is sized to the configured image size so captures come out at that
             // resolution.

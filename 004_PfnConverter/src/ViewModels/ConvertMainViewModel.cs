@@ -11,6 +11,7 @@ using System.Windows.Input;
 using System.Windows.Threading;
 using Microsoft.Practices.Prism.Commands;
 using Microsoft.Practices.Prism.ViewModel;
+using PlateSplitterData.Scene;
 using PlateSplitterLayout;
 using PlateSplitterLayout.Visual3Ds;
 using Utility;
@@ -42,6 +43,7 @@ namespace PfnConverter.ViewModels
         private readonly Margins _margin = ConfigValues.Margin;
 
         private string _dir = string.Empty;
+        private string _currentSlf = string.Empty;
         private ConvertMainModel _currentModel;
         private string _openFloder = string.Empty;
         private string _styleConfigFullPath =
@@ -297,7 +299,11 @@ namespace PfnConverter.ViewModels
         /// </summary>
         private void DoBatchExported()
         {
-
+            RunBatch(file =>
+            {
+                new ReadSlfCommand { ProcType = m_ProcType }.ReadSlf(file, false);
+                ExportToOthers();
+            }, RestartCommand.RestartBatchExported);
         }
 
         /// <summary>
@@ -305,14 +311,89 @@ namespace PfnConverter.ViewModels
         /// </summary>
         private void DoBatchExportedPicture()
         {
+            View.InitViewportSize();
+            RunBatch(file =>
+            {
+                new ReadSlfCommand().ReadSlf(file);
+                ShowFurniture();
+                CImageHelper.SaveToPng(View.ViewMain, _caputreImageWidth, _caputreImageHeight,
+                    Path.Combine(_dir, GetFileNameWithoutDollar(file) + ".png"));
+            }, RestartCommand.Restart);
         }
 
+        /// <summary>
+        /// Handles every scene file under the source folder in turn on a background thread, waiting
+        /// while paused. Each scene is handled on the window's thread with _dir set to its folder in
+        /// the destination, then leaves the source, so that a restart after ReStartCount scenes goes
+        /// on with the rest.
+        /// </summary>
+        private void RunBatch(Action<string> handle, Action restart)
+        {
+            IsRunning = true;
+            ToolTip = _state;
+            var files = Directory.GetFiles(_caputreSourceDir, FILE_EXTENSION, SearchOption.AllDirectories);
+            new Thread(() =>
+            {
+                for (int index = 0; index < files.Length; index++)
+                {
+                    if (index == _restart) restart();
+                    _mrse.WaitOne();
+                    var file = files[index];
+                    View.Dispatcher.Invoke(new Action(() =>
+                    {
+                        Clear();
+                        _currentSlf = file;
+                        _dir = Path.Combine(_caputreDesDir, Path.GetDirectoryName(file).Substring(_caputreSourceDir.TrimEnd('\\', '/').Length).TrimStart('\\', '/'));
+                        Directory.CreateDirectory(_dir);
+                        handle(file);
+                    }));
+                    File.Delete(file);
+                    ReleaseMemory(index + 1);
+                }
+                DelDosntSlfDir(_caputreSourceDir);
+                _state = "完成";
+                View.Dispatcher.Invoke(new Action(() =>
+                {
+                    ToolTip = _state;
+                    IsRunning = false;
+                }));
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// Puts the furniture of the scene just read into the viewport, names it in the tool tip and,
+        /// with copySlf, copies the scene file into _dir under the name of its picture.
+        /// </summary>
         private void ShowFurniture(bool copySlf = true)
         {
+            View.Model3DContainer.Children.Clear();
+            foreach (var furniture in CScene.Instance.Furnitures)
+            {
+                var visual = new CFurnitureVisual3D(furniture);
+                MainModel.CabinetModel.Add(visual);
+                View.Model3DContainer.Children.Add(visual);
+                ToolTip += string.Format(_OPEN_TOOL_TIP, furniture.Name, furniture.Width, furniture.Depth, furniture.Height);
+            }
+            if (copySlf)
+            {
+                File.Copy(_currentSlf, Path.Combine(_dir, GetFileNameWithoutDollar(_currentSlf) + Path.GetExtension(_currentSlf)), true);
+            }
         }
 
+        /// <summary>
+        /// Saves the scene just read into _dir in the format of m_ProcType, under the scene's name.
+        /// </summary>
         private void ExportToOthers()
         {
+            var fileName = Path.Combine(_dir, GetFileNameWithoutDollar(_currentSlf));
+            if (m_ProcType == eProcType.ToExtractFromFtpServer)
+            {
+                CSceneHelper.SaveScene2018(fileName + SCENE_FILE_EXTENSION_2018, CScene.Instance);
+            }
+            else
+            {
+                CSceneHelper.SaveSceneForPlatform(fileName + SCENE_FILE_EXTENSION_PLATFORM, CScene.Instance);
+            }
         }
 
         /// <summary>
