@@ -17,19 +17,12 @@ namespace PMService
 
         public static ServiceHost Open(string address)
         {
-            var host = new ServiceHost(new PMService002());
-            host.AddServiceEndpoint(typeof(IPMService), new NetTcpBinding(SecurityMode.None), address);
-            host.Open();
-            return host;
+            return PMHost.Open(new PMService002(), typeof(IPMService), address);
         }
 
         static void Main(string[] args)
         {
-            string address = args.Length > 0 ? args[0] : DefaultAddress;
-            var host = Open(address);
-            Console.WriteLine("PM service stand-in (002) listening on " + address);
-            Console.ReadLine();
-            host.Abort();
+            PMHost.Run(args, DefaultAddress, "002", Open);
         }
 
         static int[] Ids(long[] ids)

@@ -17,19 +17,12 @@ namespace PMService
 
         public static ServiceHost Open(string address)
         {
-            var host = new ServiceHost(new PMService005());
-            host.AddServiceEndpoint(typeof(IPMService), new NetTcpBinding(SecurityMode.None), address);
-            host.Open();
-            return host;
+            return PMHost.Open(new PMService005(), typeof(IPMService), address);
         }
 
         static void Main(string[] args)
         {
-            string address = args.Length > 0 ? args[0] : DefaultAddress;
-            var host = Open(address);
-            Console.WriteLine("PM service stand-in (005) listening on " + address);
-            Console.ReadLine();
-            host.Abort();
+            PMHost.Run(args, DefaultAddress, "005", Open);
         }
 
         public int Connect(int sum)
