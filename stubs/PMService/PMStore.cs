@@ -56,7 +56,7 @@ namespace PMService
 
             public List<T> Get(string s)
             {
-                return rows.Where(r => string.IsNullOrEmpty(s) || (name(r) ?? "").Contains(s)).ToList();
+                return rows.Where(r => Matches(name(r), s)).ToList();
             }
 
             public T Find(int key)
@@ -271,9 +271,8 @@ namespace PMService
 
         public List<CPiCi> GetDingdanpici(int dingdanid)
         {
-            var ids = new HashSet<int>(Guiti.Get(null).Where(g => g.Dingdanid == dingdanid && cabinetPici.ContainsKey(g.Guitiid)).Select(g => cabinetPici[g.Guitiid])
-                .Concat(Chaidan.Get(null).Where(c => c.Dingdanid == dingdanid && panelPici.ContainsKey(c.Chaidanid)).Select(c => panelPici[c.Chaidanid])));
-            return Pici.Get(null).Where(p => ids.Contains(p.Piciid)).ToList();
+            return Pici.Get(null).Where(p => Guiti.Get(null).Any(g => g.Dingdanid == dingdanid && InPici(cabinetPici, g.Guitiid, p.Piciid))
+                || Chaidan.Get(null).Any(c => c.Dingdanid == dingdanid && InPici(panelPici, c.Chaidanid, p.Piciid))).ToList();
         }
 
         public List<CShenChanShuJu> GetChaidanfromPicidi(int piciid)
