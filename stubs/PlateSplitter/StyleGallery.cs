@@ -1,5 +1,5 @@
-// Stand-in for the cabinet-design engine (not the real CAD system): its style gallery, empty here,
-// and the converter from a gallery style to a texture style.
+// Stand-in for the cabinet-design engine (not the real CAD system): its style gallery, which holds
+// one plain style (a name only), and the converter from a gallery style to a texture style.
 using System.Collections.Generic;
 using PlateSplitterData.Textures;
 using StyleGallery.ViewModels;
@@ -15,7 +15,7 @@ namespace StyleGallery.ViewModels
     {
         public GalleryStyleViewModel()
         {
-            GalleryModels = new List<GalleryStyle>();
+            GalleryModels = new List<GalleryStyle> { new GalleryStyle { Name = "Plain" } };
         }
 
         public List<GalleryStyle> GalleryModels { get; private set; }

@@ -17,6 +17,7 @@ namespace PfnConverter.Commands
         public static int gIndex = 0;
         static GalleryStyleViewModel m_GalleryStyleMdl;
         private eProcType m_eProcType;
+        private string m_FileName;
 
         public static CTextureStyle SelectTextureStyle(int nIndex)
         {
@@ -49,6 +50,14 @@ namespace PfnConverter.Commands
         {
             get { return m_eProcType;  }
             set { m_eProcType = value;  }
+        }
+
+        /// <summary>
+        /// The scene that Execute last had the user pick.
+        /// </summary>
+        public string FileName
+        {
+            get { return m_FileName; }
         }
 
         /// <summary>
@@ -110,6 +119,7 @@ namespace PfnConverter.Commands
             if (openPfn.ShowDialog().Value)
             {
                 string fileName = openPfn.FileName;
+                m_FileName = fileName;
                 ReadSlf(fileName);
                 return true;
             }

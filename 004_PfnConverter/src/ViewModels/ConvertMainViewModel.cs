@@ -285,6 +285,8 @@ namespace PfnConverter.ViewModels
             // Clear runs only after a successful read, so a failed or cancelled open keeps the
             // previous state.
             Clear();
+            MainModel.CurrentProjectDir = Path.GetDirectoryName(command.FileName);
+            ShowFurniture(false);
         }
 
         private void DoExported()
