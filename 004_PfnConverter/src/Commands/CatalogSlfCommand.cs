@@ -119,10 +119,17 @@ namespace PfnConverter.Commands
                 var slfTargetName = Path.Combine(targetFolder, slfFileName);
                 var pngTargetName = Path.Combine(targetFolder, pngFileName);
 
-                // The scene is moved before the preview; if the preview move fails, the scene has
-                // already moved and the exception is swallowed.
+                // The scene is moved before the preview; if the preview move fails, the scene goes
+                // back to the source so the two are not separated.
                 File.Move(slfFullPath, slfTargetName);
-                File.Move(pngFullPath, pngTargetName);
+                try
+                {
+                    File.Move(pngFullPath, pngTargetName);
+                }
+                catch (Exception)
+                {
+                    File.Move(slfTargetName, slfFullPath);
+                }
             }
             catch (Exception)
             {

@@ -62,9 +62,9 @@ namespace PfnConverter.Commands
 
         /// <summary>
         /// Opens a scene, re-saves it in the format chosen by ProcType, then applies the next
-        /// gallery style to every furniture item.
+        /// gallery style to every furniture item. Returns whether all of that succeeded.
         /// </summary>
-        public void ReadSlf(string fileName, bool isStyle = true)
+        public bool ReadSlf(string fileName, bool isStyle = true)
         {
             try
             {
@@ -88,8 +88,8 @@ namespace PfnConverter.Commands
                     gIndex++;
                     CTextureStyle ts = SelectTextureStyle(gIndex);
 
-                    // An empty gallery makes ts null and this throws; the catch only writes the
-                    // message to debug output.
+                    // An empty gallery makes ts null and this throws; the catch writes the message
+                    // to debug output and the read counts as failed.
                     CScene.Instance.DefaultStyleName = ts.Name;
                     CScene.Instance.Furnitures.ForEach(f =>
                     {
@@ -104,10 +104,12 @@ namespace PfnConverter.Commands
                         }
                     });
                 }
+                return b;
             }
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.Message);
+                return false;
             }            
         }
         public bool Execute()
@@ -120,8 +122,7 @@ namespace PfnConverter.Commands
             {
                 string fileName = openPfn.FileName;
                 m_FileName = fileName;
-                ReadSlf(fileName);
-                return true;
+                return ReadSlf(fileName);
             }
             else
             {

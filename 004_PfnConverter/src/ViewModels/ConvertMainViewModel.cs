@@ -267,7 +267,7 @@ namespace PfnConverter.ViewModels
             {
                 // Each cabinet is released before the model holding it is replaced.
                 _mainModel.CabinetModel.ForEach(o => o.Release());
-                _mainModel = new ConvertMainModel();
+                MainModel = new ConvertMainModel();
             }
         }
         #endregion
