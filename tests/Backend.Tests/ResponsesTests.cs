@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
+using Geometry;
 using Newtonsoft.Json;
-using oYWuanZr7sPYpRehmu;
 using Responses;
 using Rooms;
 using Xunit;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Windows;
 
-namespace oYWuanZr7sPYpRehmu
+namespace Geometry
 {
     /// <summary>
     /// Extension methods, so both helpers are called on the value itself: a start Position given an

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace oYWuanZr7sPYpRehmu
+namespace Geometry
 {
     /// <summary>
     /// 位置
