@@ -26,8 +26,6 @@ namespace PfnConverter
         public MainWindow()
         {
             InitializeComponent();
-            // Called twice; the second call repeats the component load on the same window.
-            InitializeComponent();
             Loaded += MainWindow_Loaded;
 
             // Closing the window kills the whole process, so background work stops without

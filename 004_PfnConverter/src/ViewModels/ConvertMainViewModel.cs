@@ -60,7 +60,7 @@ namespace PfnConverter.ViewModels
         private string _caputreSourceDir = ConfigValues.CaputreSourceDir;
         private string _caputreDesDir = ConfigValues.CaputreDesDir;
         private double _restart = ConfigValues.ReStartCount;
-        private int _releaseMaxCount = Convert.ToInt32(ConfigValues.ReleaseMaxCount);
+        private int _releaseMaxCount = ConfigValues.ReleaseMaxCount;
         private int _caputreImageWidth = ConfigValues.ImageWidth;
         private int _caputreImageHeight = ConfigValues.ImageHeight;
         private bool _running = false;
@@ -407,13 +407,10 @@ namespace PfnConverter.ViewModels
         {
             var filename = Path.GetFileNameWithoutExtension(path);
 
-            var extension = Path.GetExtension(path);
-
             int dollarIndex = filename.LastIndexOf("$");
             if (dollarIndex > 0)
             {
-                var newname = filename.Substring(0, dollarIndex);
-                filename = newname;
+                filename = filename.Substring(0, dollarIndex);
             }
             return filename;
         }
