@@ -488,9 +488,9 @@ namespace ExportPrint
         /// <summary>
         /// 在XML中查找并设置图片数据.
         /// </summary>
-        /// <param name="TextItemNode">当前XML元素节点</param>
+        /// <param name="ImageItemNode">当前XML元素节点</param>
         /// <param name="listData">数据列表</param>
-        public static void SetInfoOfImageItem(XmlNode TextItemNode, List<CBOMImageData> listData)
+        public static void SetInfoOfImageItem(XmlNode ImageItemNode, List<CBOMImageData> listData)
         {
             try
             {
@@ -505,7 +505,7 @@ namespace ExportPrint
                 XmlNode cNodeImageFileName = null;          /* 图像文件名元素. */
                 XmlNode cNodeImageID = null;                /* 图像ID元素. */
                 string strImagePathTmp = "";                /* 图像路径. */
-                foreach (XmlNode tmpNode in TextItemNode.ChildNodes)
+                foreach (XmlNode tmpNode in ImageItemNode.ChildNodes)
                 {
                     // The scan ends at the first ImageID child whose ID is not found in the list.
                     if (tmpNode.LocalName == "ImageID")

@@ -25,12 +25,12 @@ namespace PfnConverter.Commands
             if (result != MessageBoxResult.Yes) return;
             _vm = parameter as ConvertMainViewModel;
 
-            var tagetFolder = ConfigValues.CaputreSourceDir;
+            var sourceFolder = ConfigValues.CaputreSourceDir;
             var outPutFolder = ConfigValues.CaputreDesDir;
 
             // The source folders are captured before moving so the same folder names can be found
             // again under the destination.
-            var lockDirs = tagetFolder.GetLockDir();
+            var lockDirs = sourceFolder.GetLockDir();
             MoveAll(lockDirs, outPutFolder);
 
             // Folders that received nothing are never created in MoveAll, so they are filtered out
